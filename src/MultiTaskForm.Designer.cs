@@ -361,6 +361,7 @@ namespace Obremex.Download
             this.tsmiWebSite.Name = "tsmiWebSite";
             this.tsmiWebSite.Size = new System.Drawing.Size(148, 22);
             this.tsmiWebSite.Text = "访问啄木鸟";
+            this.tsmiWebSite.Click += new System.EventHandler(this.tsmiWebSite_Click);
             // 
             // dgvTask
             // 

@@ -412,11 +412,11 @@ namespace Obremex.Download
                                         dgvrSet.Cells[2].Value = msgSetStatus;
 
                                     }
-                                    if (dgvrSet.Cells[3].Value == null)
+                                    if (dgvrSet.Cells[4].Value == null)
                                     {
                                         DateTime now = DateTime.Now;
                                         finishEnd = now.ToString("yyyy年MM月dd日 HH:mm");
-                                        dgvrSet.Cells[3].Value = finishEnd;
+                                        dgvrSet.Cells[4].Value = finishEnd;
                                     }
                                     break;
 
@@ -440,6 +440,11 @@ namespace Obremex.Download
                         break;
                     case SiteStatus.DownloadOver:
                         {
+                            // a quick site can finish between two ticks, before its albums got rows
+                            foreach (Set sSet in site.SelectedSets)
+                            {
+                                InsertDGVSet(dgvrSite, dgvTask, sSet);
+                            }
                             List<Set> listSet = site.Sets.GetValueByGroup(KEY_COLLECTION.RUNNING_LIST);
                             foreach (Set set in listSet)
                             {
@@ -452,11 +457,11 @@ namespace Obremex.Download
                                         msgSetStatus = string.Format("下载完成 {0} 个，错误 {1} 个，忽略 {2} 个",
                                                                      set.FinishedCount, set.FailedCount, set.FilterCount);
                                         dgvrSet.Cells[2].Value = msgSetStatus;
-                                        if (dgvrSet.Cells[3].Value == null)
+                                        if (dgvrSet.Cells[4].Value == null)
                                         {
                                             DateTime now = DateTime.Now;
                                             finishEnd = now.ToString("yyyy年MM月dd日 HH:mm");
-                                            dgvrSet.Cells[3].Value = finishEnd;
+                                            dgvrSet.Cells[4].Value = finishEnd;
                                         }
                                         break;
                                 }
@@ -466,10 +471,10 @@ namespace Obremex.Download
                                 msgStatus = string.Format("下载完成 {0} 个，错误 {1} 个，忽略 {2} 个",
                                                                   site.FinishedCount, site.FailedCount, site.FilterCount);
                                 dgvrSite.Cells[2].Value = msgStatus;
-                                if (dgvrSite.Cells[3].Value == null)
+                                if (dgvrSite.Cells[4].Value == null)
                                 {
                                     string finishEnd = DateTime.Now.ToString("yyyy年MM月dd日 HH:mm");
-                                    dgvrSite.Cells[3].Value = finishEnd;
+                                    dgvrSite.Cells[4].Value = finishEnd;
                                 }
                             }
                         }
@@ -835,6 +840,11 @@ namespace Obremex.Download
         private void tsmiTourial_Click(object sender, EventArgs e)
         {
             Process.Start(Global.OfficalWebsite + "/assets/wp/howtouse.html");
+        }
+
+        private void tsmiWebSite_Click(object sender, EventArgs e)
+        {
+            Process.Start(Global.OfficalWebsite);
         }
 
         private void btnSelectSaveFolder_Click(object sender, EventArgs e)

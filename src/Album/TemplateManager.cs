@@ -40,6 +40,7 @@ using Obremex.Download.Album.Amazon;
 using Obremex.Download.Album.EBay;
 using Obremex.Download.Album.Custom;
 using System.IO;
+using Obremex.CommonLib.Win;
 
 
 namespace Obremex.Download.Album
@@ -255,11 +256,12 @@ namespace Obremex.Download.Album
 
                 foreach (FileInfo FileName in Files)
                 {
-                    
+                    IniFile ini = new IniFile(FileName.FullName);
+                    templates.Add(new EasyTemplate() { Name = ini.getValue("Name"), Number = ini.getValue("Number"), Domain = ini.getValue("Domain") });
                 }
             }
-            // This entry is added whether or not the folder exists, so the list has one template
-            // before filtering.
+            // This entry is added after the plugin entries whether or not the folder exists, so
+            // the list has at least one template before filtering.
             templates.Add(new EasyTemplate()
             {
                 Name = "测试图片站",
@@ -268,8 +270,8 @@ namespace Obremex.Download.Album
 
             List<Template> tempTemplates = new List<Template>();
             List<Template> tempTemplates2 = new List<Template>();
-            // Only the entry added above is ordered here. Unlike the other categories, nothing
-            // from Template.GetUsableTemplate is appended.
+            // The plugin entries and the test entry added above are ordered here. Unlike the
+            // other categories, nothing from Template.GetUsableTemplate is appended.
             foreach (Template t in templates)
             {
                 if (OnlyEnableMultiTask && !t.EnabelMultiTask)

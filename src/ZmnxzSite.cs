@@ -1,0 +1,9 @@
+using System;
+using Obremex.Download.Core;
+
+namespace Obremex.Download
+{
+    public class ZmnxzSite : Site
+    {
+    }
+}
