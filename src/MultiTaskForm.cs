@@ -53,10 +53,12 @@ namespace Obremex.Download
                 return;
             e.DrawBackground();
             e.DrawFocusRectangle();
-            Brush brush = new SolidBrush(e.ForeColor);
-            Template template = cbxTemplate.Items[e.Index] as Template;
-            if (template == null) return;
-            e.Graphics.DrawString(template.Name, e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
+            using (Brush brush = new SolidBrush(e.ForeColor))
+            {
+                Template template = cbxTemplate.Items[e.Index] as Template;
+                if (template == null) return;
+                e.Graphics.DrawString(template.Name, e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
+            }
         }
 
         private bool add_site(string url, bool silent = false, bool isAppendDB = true)
@@ -104,7 +106,7 @@ namespace Obremex.Download
                         tip = string.Format("{0}类型的模板下请输入要搞的东西\r\n\r\n请输入一个作品编号或一个作品链接", site.CurrentTemplate.Name, url);
                         MessageBox.Show(tip);
                     }
-                    break;
+                    return false;
                 case Obremex.Download.Core.Site.VALIDATE_RESULT_CANCEL:
                     return false;
                 default:
@@ -323,6 +325,8 @@ namespace Obremex.Download
                         p.StartInfo.CreateNoWindow = true;//不显示程序窗口
                         p.Start();
                         p.StandardInput.WriteLine("shutdown -s -t 60");
+                        p.StandardInput.Close();
+                        p.Close();
                     }
                     string tip = "输出目录中已有详情内容，单击此按钮查看";
                     if (GatherManager.Instance.FinishedCount < GatherManager.Instance.PlanCount)
@@ -853,7 +857,7 @@ namespace Obremex.Download
             string folder = Global.config.getValue(APP_RECORD_KEY.OUTPUT_FOLDER);
             if (folder.StartsWith(@".\"))
             {
-                fbd.SelectedPath = Application.StartupPath + folder;
+                fbd.SelectedPath = Application.StartupPath + folder.Substring(1);
             }
             else
             {
@@ -872,7 +876,7 @@ namespace Obremex.Download
             string folder = tbxSaveFolder.Text;
             if (folder.StartsWith(@".\"))
             {
-                folder = Application.StartupPath + folder;
+                folder = Application.StartupPath + folder.Substring(1);
             }
             string driver = Obremex.CommonLib.IO.Path.getDriver(folder);
             if (string.IsNullOrEmpty(driver))

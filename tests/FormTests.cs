@@ -22,6 +22,15 @@ namespace Obremex.Download.Tests
 
             Assert.Equal(new List<string> { "a", "b" }, form.site_urls);
             Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            NewTaskForm typed = new NewTaskForm();
+            TextBox box = Gallery.Field<TextBox>(typed, "tbxUserInput");
+            foreach (char key in "http://c")
+            {
+                box.SelectedText = key.ToString();
+            }
+            Gallery.Call(typed, "btnSave_Click", null, EventArgs.Empty);
+            Assert.Equal(new List<string> { "http://c" }, typed.site_urls);
         }
 
         [Fact]

@@ -61,11 +61,12 @@ namespace Obremex.Download.MultiTask
         {
 
             // Setting Text raises this event again, but the text then ends with "\n", so it stops
-            // after one pass. A cleared box becomes "\n".
+            // after one pass. A cleared box becomes "\n". The caret stays before that newline, so
+            // typing goes on in the same line.
             if (!this.tbxUserInput.Text.EndsWith("\n"))
             {
                 this.tbxUserInput.Text += "\n";
-                this.tbxUserInput.SelectionStart = this.tbxUserInput.Text.Length;
+                this.tbxUserInput.SelectionStart = this.tbxUserInput.Text.Length - 1;
             }
         }
 
