@@ -272,7 +272,7 @@ namespace Obremex.Download
                     //显示全部任务进度
                     if (GatherManager.Instance.PlanCount > 0)
                     {
-                        double gatherProgress = Math.Round(GatherManager.Instance.FinishedCount * 100.0 / (double)GatherManager.Instance.PlanCount, 0);
+                        double gatherProgress = Math.Round(GatherManager.Instance.FinishedCount * 100.0 / GatherManager.Instance.PlanCount, 0);
                         lblProgress.Text = string.Format("共 {0}/{1} 个({2}%)", GatherManager.Instance.FinishedCount, GatherManager.Instance.PlanCount, gatherProgress);
                         tSmartProgressBar1.Maximum = GatherManager.Instance.PlanCount;
                         tSmartProgressBar1.Value = GatherManager.Instance.FinishedCount;
@@ -371,16 +371,12 @@ namespace Obremex.Download
                     case SiteStatus.Plan:
                         break;
                     case SiteStatus.Spider:
-                        int previewNum = site.PreviewSets.Count;
-                        msgStatus = string.Format("发现 {0} 个作品", previewNum);
+                        msgStatus = string.Format("发现 {0} 个作品", site.PreviewSets.Count);
                         dgvrSite.Cells[2].Value = msgStatus;
                         break;
                     case SiteStatus.SpiderOver:
-                        {
-                            int sNum = site.PreviewSets.Count;
-                            msgStatus = string.Format("发现 {0} 个作品", sNum);
-                            dgvrSite.Cells[2].Value = msgStatus;
-                        }
+                        msgStatus = string.Format("发现 {0} 个作品", site.PreviewSets.Count);
+                        dgvrSite.Cells[2].Value = msgStatus;
                         break;
                     case SiteStatus.Detaching:
                     case SiteStatus.DetachOver:
@@ -418,8 +414,7 @@ namespace Obremex.Download
                                     }
                                     if (dgvrSet.Cells[4].Value == null)
                                     {
-                                        DateTime now = DateTime.Now;
-                                        finishEnd = now.ToString("yyyy年MM月dd日 HH:mm");
+                                        finishEnd = DateTime.Now.ToString("yyyy年MM月dd日 HH:mm");
                                         dgvrSet.Cells[4].Value = finishEnd;
                                     }
                                     break;
@@ -428,8 +423,7 @@ namespace Obremex.Download
 
                             if (dgvrSite != null)
                             {
-                                int sNum = site.PreviewSets.Count;
-                                msgStatus = string.Format("发现 {0} 个作品", sNum);
+                                msgStatus = string.Format("发现 {0} 个作品", site.PreviewSets.Count);
                                 dgvrSite.Cells[2].Value = msgStatus;
 
                                 string site_name = dgvrSite.Cells[1].Value.ToString();
@@ -463,8 +457,7 @@ namespace Obremex.Download
                                         dgvrSet.Cells[2].Value = msgSetStatus;
                                         if (dgvrSet.Cells[4].Value == null)
                                         {
-                                            DateTime now = DateTime.Now;
-                                            finishEnd = now.ToString("yyyy年MM月dd日 HH:mm");
+                                            finishEnd = DateTime.Now.ToString("yyyy年MM月dd日 HH:mm");
                                             dgvrSet.Cells[4].Value = finishEnd;
                                         }
                                         break;
