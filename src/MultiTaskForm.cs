@@ -530,7 +530,7 @@ namespace Obremex.Download
             }
         }
 
-        #region from
+        #region form
 
         private void MultiTaskForm_Load(object sender, EventArgs e)
         {
@@ -637,7 +637,7 @@ namespace Obremex.Download
             return false;
         }
 
-        #endregion from
+        #endregion form
 
         private void tsmiViewLog_Click(object sender, EventArgs e)
         {
@@ -707,14 +707,14 @@ namespace Obremex.Download
 
         private void setTitle()
         {
-            string IsTrial = "";
+            string trialText = "";
             if (Global.IsTrial)
             {
-                IsTrial = ", 未授权";
+                trialText = ", 未授权";
             }
             else
             {
-                IsTrial = "";
+                trialText = "";
             }
             string edition = "";
             switch (Global.Instance.AppVersion)
@@ -725,7 +725,7 @@ namespace Obremex.Download
                 case AppId.XINGU: edition = "星座"; break;
             }
             Text = string.Format("{0} {1}版 {2}{3}",
-                            Application.ProductName, edition, Application.ProductVersion, IsTrial);
+                            Application.ProductName, edition, Application.ProductVersion, trialText);
         }
 
         private void Login()
