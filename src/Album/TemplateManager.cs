@@ -97,8 +97,8 @@ namespace Obremex.Download.Album
             templates.Add(new DHGateTemplate());//敦煌网
             templates.AddRange(Template.GetUsableTemplate(isCheckLicense, OnlyEnableMultiTask));
 
-            List<Template> tempTemplates = new List<Template>();
-            List<Template> tempTemplates2 = new List<Template>();
+            List<Template> licensedTemplates = new List<Template>();
+            List<Template> otherTemplates = new List<Template>();
             foreach (Template t in templates)
             {
                 // With OnlyEnableMultiTask set, templates whose EnabelMultiTask is false are
@@ -112,19 +112,19 @@ namespace Obremex.Download.Album
                 // because it is the left operand. Swapping the operands would skip the call.
                 if (t.HasLicense() && isCheckLicense)
                 {
-                    tempTemplates.Add(t);
+                    licensedTemplates.Add(t);
                 }
                 else
                 {
-                    tempTemplates2.Add(t);
+                    otherTemplates.Add(t);
                 }
             }
             // Licensed templates move ahead, and each group keeps its relative order. With
             // isCheckLicense true, [A licensed, B, C licensed] becomes [A, C, B]. With it false,
             // everything lands in the second group and the order is unchanged.
             templates.Clear();
-            templates.AddRange(tempTemplates);
-            templates.AddRange(tempTemplates2);
+            templates.AddRange(licensedTemplates);
+            templates.AddRange(otherTemplates);
             return templates;
         }
 
@@ -163,8 +163,8 @@ namespace Obremex.Download.Album
             templates.Add(new GoogleSearchTemplate());//谷歌图片搜索
             templates.AddRange(Template.GetUsableTemplate(isCheckLicense, OnlyEnableMultiTask));
 
-            List<Template> tempTemplates = new List<Template>();
-            List<Template> tempTemplates2 = new List<Template>();
+            List<Template> licensedTemplates = new List<Template>();
+            List<Template> otherTemplates = new List<Template>();
             // Same multi-task filter and licensed-first ordering as GetUsableTemplate4Biz.
             foreach (Template t in templates)
             {
@@ -175,16 +175,16 @@ namespace Obremex.Download.Album
 
                 if (t.HasLicense() && isCheckLicense)
                 {
-                    tempTemplates.Add(t);
+                    licensedTemplates.Add(t);
                 }
                 else
                 {
-                    tempTemplates2.Add(t);
+                    otherTemplates.Add(t);
                 }
             }
             templates.Clear();
-            templates.AddRange(tempTemplates);
-            templates.AddRange(tempTemplates2);
+            templates.AddRange(licensedTemplates);
+            templates.AddRange(otherTemplates);
             return templates;
         }
 
@@ -216,8 +216,8 @@ namespace Obremex.Download.Album
             templates.Add(new DZTemplate());//DZ社区论坛
             templates.AddRange(Template.GetUsableTemplate(isCheckLicense, OnlyEnableMultiTask));
 
-            List<Template> tempTemplates = new List<Template>();
-            List<Template> tempTemplates2 = new List<Template>();
+            List<Template> licensedTemplates = new List<Template>();
+            List<Template> otherTemplates = new List<Template>();
             // Same multi-task filter and licensed-first ordering as GetUsableTemplate4Biz.
             foreach (Template t in templates)
             {
@@ -228,16 +228,16 @@ namespace Obremex.Download.Album
 
                 if (t.HasLicense() && isCheckLicense)
                 {
-                    tempTemplates.Add(t);
+                    licensedTemplates.Add(t);
                 }
                 else
                 {
-                    tempTemplates2.Add(t);
+                    otherTemplates.Add(t);
                 }
             }
             templates.Clear();
-            templates.AddRange(tempTemplates);
-            templates.AddRange(tempTemplates2);
+            templates.AddRange(licensedTemplates);
+            templates.AddRange(otherTemplates);
             return templates;
         }
 
@@ -254,9 +254,9 @@ namespace Obremex.Download.Album
 
                 FileInfo[] Files = folder.GetFiles("*.ini");
 
-                foreach (FileInfo FileName in Files)
+                foreach (FileInfo file in Files)
                 {
-                    IniFile ini = new IniFile(FileName.FullName);
+                    IniFile ini = new IniFile(file.FullName);
                     templates.Add(new EasyTemplate() { Name = ini.getValue("Name"), Number = ini.getValue("Number"), Domain = ini.getValue("Domain") });
                 }
             }
@@ -268,8 +268,8 @@ namespace Obremex.Download.Album
                 Number = "Diy.google.images"
             });
 
-            List<Template> tempTemplates = new List<Template>();
-            List<Template> tempTemplates2 = new List<Template>();
+            List<Template> licensedTemplates = new List<Template>();
+            List<Template> otherTemplates = new List<Template>();
             // The plugin entries and the test entry added above are ordered here. Unlike the
             // other categories, nothing from Template.GetUsableTemplate is appended.
             foreach (Template t in templates)
@@ -281,16 +281,16 @@ namespace Obremex.Download.Album
 
                 if (t.HasLicense() && isCheckLicense)
                 {
-                    tempTemplates.Add(t);
+                    licensedTemplates.Add(t);
                 }
                 else
                 {
-                    tempTemplates2.Add(t);
+                    otherTemplates.Add(t);
                 }
             }
             templates.Clear();
-            templates.AddRange(tempTemplates);
-            templates.AddRange(tempTemplates2);
+            templates.AddRange(licensedTemplates);
+            templates.AddRange(otherTemplates);
             return templates;
         }
     }
