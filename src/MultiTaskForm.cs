@@ -371,9 +371,6 @@ namespace Obremex.Download
                     case SiteStatus.Plan:
                         break;
                     case SiteStatus.Spider:
-                        msgStatus = string.Format("发现 {0} 个作品", site.PreviewSets.Count);
-                        dgvrSite.Cells[2].Value = msgStatus;
-                        break;
                     case SiteStatus.SpiderOver:
                         msgStatus = string.Format("发现 {0} 个作品", site.PreviewSets.Count);
                         dgvrSite.Cells[2].Value = msgStatus;
